@@ -3,6 +3,7 @@ using System.Reflection;
 using HarmonyLib;
 using BepInEx;
 using BepInEx.Configuration;
+using BepInEx.Logging;
 using UnityEngine;
 using OtherLoader;
 
@@ -12,6 +13,9 @@ namespace Meltavan.L56A3_Smartgun
     [BepInDependency(OtherLoader.PluginInfo.PLUGIN_GUID, BepInDependency.DependencyFlags.HardDependency)]
     public partial class L56A3_SmartgunPlugin : BaseUnityPlugin
     {
+        internal static string BasePath;
+        internal new static ManualLogSource Logger;
+
         static L56A3_SmartgunPlugin()
         {
             // Resolved once per type, before any instance exists, so the loader below gets the
@@ -34,7 +38,7 @@ namespace Meltavan.L56A3_Smartgun
         {
             // Patches go in before the asset bundle is registered, so they are already active when
             // the loader builds the weapon from the "smartgun" bundle.
-            Harmony.CreateAndPatchAll(Assembly.GetExecutingAssembly(), "Meltavan.L56A3_Smartgun");
+            new Harmony("Meltavan.L56A3_Smartgun").PatchAll(Assembly.GetExecutingAssembly());
             OtherLoader.OtherLoader.RegisterDirectLoad(
                 BasePath,
                 "Meltavan.L56A3_Smartgun",
