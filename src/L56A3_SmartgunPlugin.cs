@@ -23,10 +23,6 @@ namespace Meltavan.L56A3_Smartgun
             BasePath = Path.GetDirectoryName(Assembly.GetExecutingAssembly().Location);
         }
 
-        public L56A3_SmartgunPlugin()
-        {
-        }
-
         private void Awake()
         {
             // Set before loading so patch code can log.
